@@ -1,0 +1,6 @@
+namespace Infragistics.Guidance.Aqua.Model
+{
+	public class Complaint
+	{
+	}
+}
