@@ -1,5 +1,3 @@
-using System.Linq.Expressions;
-
 namespace Infragistics.Guidance.Aqua.Model
 {
 	public class ComplaintType
